@@ -328,6 +328,281 @@ namespace GeneXus.Programs {
          }
       }
 
+      /// <summary>
+      /// The page's startup, run by the master page before it draws: the form's defaults, then the
+      /// row of the key in the URL in DSP, UPD and DLT, or the new key in INS.
+      /// </summary>
+      public override void UserMain( )
+      {
+         standaloneNotModal( ) ;
+         if ( IsDsp( ) || IsUpd( ) || IsDlt( ) )
+         {
+            A123PerdaGuid = AV7PerdaGuid;
+            AssignAttri("", false, "A123PerdaGuid", A123PerdaGuid.ToString());
+            getEqualNoModal( ) ;
+         }
+         else if ( IsIns( ) )
+         {
+            standaloneModal( ) ;
+         }
+      }
+
+      public override void RenderHtmlContent( )
+      {
+         Draw( ) ;
+      }
+
+      /// <summary>
+      /// This form has no dynamic combo or call to serve.
+      /// </summary>
+      protected void dyncall( string GX_FieldName )
+      {
+      }
+
+      protected void AfterTrn( )
+      {
+         if ( trnEnded == 1 )
+         {
+            trnEnded = 0;
+         }
+      }
+
+      /// <summary>
+      /// In DSP and DLT the fields may not be changed and the delete button is not used; DSP has
+      /// nothing to confirm either.
+      /// </summary>
+      protected void disable_std_buttons( )
+      {
+         if ( IsDsp( ) || IsDlt( ) )
+         {
+            bttBtntrn_delete_Visible = 0;
+            AssignProp("", false, bttBtntrn_delete_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtntrn_delete_Visible), 5, 0), true);
+            if ( IsDsp( ) )
+            {
+               bttBtntrn_enter_Visible = 0;
+               AssignProp("", false, bttBtntrn_enter_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtntrn_enter_Visible), 5, 0), true);
+            }
+            DisableAttributes0I17( ) ;
+         }
+      }
+
+      protected void set_caption( )
+      {
+      }
+
+      protected void DrawControls( )
+      {
+         /* Div Control */
+         GxWebStd.gx_div_start( context, divLayoutmaintable_Internalname, "Table") ;
+         GxWebStd.gx_div_start( context, divTablemain_Internalname, "TableMainTransaction") ;
+         GxWebStd.gx_div_start( context, divTablecontent_Internalname, "CellMarginTop10") ;
+         /* User Defined Control */
+         ucDvpanel_tableattributes.SetProperty("Width", Dvpanel_tableattributes_Width);
+         ucDvpanel_tableattributes.SetProperty("AutoWidth", Dvpanel_tableattributes_Autowidth);
+         ucDvpanel_tableattributes.SetProperty("AutoHeight", Dvpanel_tableattributes_Autoheight);
+         ucDvpanel_tableattributes.SetProperty("Cls", Dvpanel_tableattributes_Cls);
+         ucDvpanel_tableattributes.SetProperty("Title", Dvpanel_tableattributes_Title);
+         ucDvpanel_tableattributes.SetProperty("Collapsible", Dvpanel_tableattributes_Collapsible);
+         ucDvpanel_tableattributes.SetProperty("Collapsed", Dvpanel_tableattributes_Collapsed);
+         ucDvpanel_tableattributes.SetProperty("ShowCollapseIcon", Dvpanel_tableattributes_Showcollapseicon);
+         ucDvpanel_tableattributes.SetProperty("IconPosition", Dvpanel_tableattributes_Iconposition);
+         ucDvpanel_tableattributes.SetProperty("AutoScroll", Dvpanel_tableattributes_Autoscroll);
+         ucDvpanel_tableattributes.Render(context, "dvelop.gxbootstrap.panel_al", Dvpanel_tableattributes_Internalname);
+         GxWebStd.gx_div_start( context, divTableattributes_Internalname, "Panel") ;
+         /* Single line edit */
+         GxWebStd.gx_label_ctrl( context, edtPerdaData_Internalname, "Data") ;
+         GxWebStd.gx_single_line_edit( context, edtPerdaData_Internalname, context.localUtil.Format(A127PerdaData, "99/99/9999"), 1, edtPerdaData_Enabled, 10, "Attribute") ;
+         GxWebStd.gx_div_start( context, divTablesplittedperdacliente_Internalname, "MergeDataCell") ;
+         /* Text block */
+         GxWebStd.gx_label_ctrl( context, edtPerdaCliente_Internalname, "Cliente") ;
+         GxWebStd.gx_div_start( context, tblTablemergedperdacliente_Internalname, "TableMerged") ;
+         GxWebStd.gx_single_line_edit( context, edtPerdaCliente_Internalname, A126PerdaCliente, 1, edtPerdaCliente_Enabled, 60, "Attribute") ;
+         /* ComboBox */
+         GxWebStd.gx_label_ctrl( context, cmbPerdaRevenda_Internalname, "Revenda") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbPerdaRevenda, StringUtil.Trim( StringUtil.Str( (decimal)(A128PerdaRevenda), 1, 0)), "Attribute") ;
+         GxWebStd.gx_div_end( context) ;
+         GxWebStd.gx_div_end( context) ;
+         GxWebStd.gx_div_start( context, divTablesplittedprodutosgrupo_Internalname, "MergeDataCell") ;
+         /* Text block */
+         GxWebStd.gx_label_ctrl( context, edtProdutosGrupo_Internalname, "Grupo") ;
+         GxWebStd.gx_div_start( context, tblTablemergedprodutosgrupo_Internalname, "TableMerged") ;
+         GxWebStd.gx_single_line_edit( context, edtProdutosGrupo_Internalname, A103ProdutosGrupo, 1, edtProdutosGrupo_Enabled, 40, "Attribute") ;
+         GxWebStd.gx_label_ctrl( context, edtProdutosCod_Internalname, "Código") ;
+         GxWebStd.gx_single_line_edit( context, edtProdutosCod_Internalname, A100ProdutosCod, 1, edtProdutosCod_Enabled, 20, "Attribute") ;
+         GxWebStd.gx_label_ctrl( context, edtProdutosAplicacao_Internalname, "Aplicação") ;
+         GxWebStd.gx_single_line_edit( context, edtProdutosAplicacao_Internalname, A101ProdutosAplicacao, 1, edtProdutosAplicacao_Enabled, 40, "Attribute") ;
+         GxWebStd.gx_label_ctrl( context, edtProdutosMedida_Internalname, "Medida") ;
+         GxWebStd.gx_single_line_edit( context, edtProdutosMedida_Internalname, A105ProdutosMedida, 1, edtProdutosMedida_Enabled, 20, "Attribute") ;
+         GxWebStd.gx_label_ctrl( context, edtProdutosDescricao_Internalname, "Descrição") ;
+         GxWebStd.gx_single_line_edit( context, edtProdutosDescricao_Internalname, A104ProdutosDescricao, 1, edtProdutosDescricao_Enabled, 100, "Attribute") ;
+         GxWebStd.gx_div_end( context) ;
+         GxWebStd.gx_div_end( context) ;
+         GxWebStd.gx_div_start( context, divTablesplittedperdapreco_Internalname, "MergeDataCell") ;
+         /* Text block */
+         GxWebStd.gx_label_ctrl( context, edtPerdaPreco_Internalname, "Preço") ;
+         GxWebStd.gx_div_start( context, tblTablemergedperdapreco_Internalname, "TableMerged") ;
+         GxWebStd.gx_single_line_edit( context, edtPerdaPreco_Internalname, StringUtil.LTrimStr( (decimal)(A130PerdaPreco), 9, 2), 1, edtPerdaPreco_Enabled, 9, "Attribute") ;
+         GxWebStd.gx_label_ctrl( context, edtPerdaVolume_Internalname, "Volume") ;
+         GxWebStd.gx_single_line_edit( context, edtPerdaVolume_Internalname, StringUtil.LTrimStr( (decimal)(A131PerdaVolume), 3, 0), 1, edtPerdaVolume_Enabled, 3, "Attribute") ;
+         GxWebStd.gx_label_ctrl( context, edtPerdaLojaConc_Internalname, "Loja Concorrente") ;
+         GxWebStd.gx_single_line_edit( context, edtPerdaLojaConc_Internalname, A132PerdaLojaConc, 1, edtPerdaLojaConc_Enabled, 60, "Attribute") ;
+         /* ComboBox */
+         GxWebStd.gx_label_ctrl( context, cmbPerdaMarca_Internalname, "Marca") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbPerdaMarca, StringUtil.RTrim( A133PerdaMarca), "Attribute") ;
+         GxWebStd.gx_div_end( context) ;
+         GxWebStd.gx_div_end( context) ;
+         GxWebStd.gx_div_start( context, divTablesplittedperdamodeloconc_Internalname, "MergeDataCell") ;
+         /* Text block */
+         GxWebStd.gx_label_ctrl( context, edtPerdaModeloConc_Internalname, "Modelo Concorrente") ;
+         GxWebStd.gx_div_start( context, tblTablemergedperdamodeloconc_Internalname, "TableMerged") ;
+         GxWebStd.gx_single_line_edit( context, edtPerdaModeloConc_Internalname, A134PerdaModeloConc, 1, edtPerdaModeloConc_Enabled, 40, "Attribute") ;
+         GxWebStd.gx_label_ctrl( context, edtPerdaPrecoConc_Internalname, "Preço Concorrente") ;
+         GxWebStd.gx_single_line_edit( context, edtPerdaPrecoConc_Internalname, StringUtil.LTrimStr( (decimal)(A135PerdaPrecoConc), 9, 2), 1, edtPerdaPrecoConc_Enabled, 9, "Attribute") ;
+         /* ComboBox */
+         GxWebStd.gx_label_ctrl( context, cmbPerdaMotivoPerd_Internalname, "Motivo Perda") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbPerdaMotivoPerd, StringUtil.RTrim( A136PerdaMotivoPerd), "Attribute") ;
+         GxWebStd.gx_label_ctrl( context, edtPerdaVolPerdido_Internalname, "Volume Perdido") ;
+         GxWebStd.gx_single_line_edit( context, edtPerdaVolPerdido_Internalname, StringUtil.LTrimStr( (decimal)(A137PerdaVolPerdido), 12, 2), 1, edtPerdaVolPerdido_Enabled, 12, "Attribute") ;
+         GxWebStd.gx_div_end( context) ;
+         GxWebStd.gx_div_end( context) ;
+         GxWebStd.gx_div_end( context) ;
+         GxWebStd.gx_div_end( context) ;
+         /* Actions */
+         GxWebStd.gx_button_ctrl( context, bttBtntrn_enter_Internalname, "Confirmar", "ENTER", bttBtntrn_enter_Visible, bttBtntrn_enter_Enabled) ;
+         GxWebStd.gx_button_ctrl( context, bttBtntrn_cancel_Internalname, "Fechar", "CANCEL", bttBtntrn_cancel_Visible, 1) ;
+         GxWebStd.gx_button_ctrl( context, bttBtntrn_delete_Internalname, "Eliminar", "DELETE", bttBtntrn_delete_Visible, bttBtntrn_delete_Enabled) ;
+         GxWebStd.gx_div_end( context) ;
+         GxWebStd.gx_div_end( context) ;
+         GxWebStd.gx_div_start( context, divHtml_bottomauxiliarcontrols_Internalname, "Section") ;
+         GxWebStd.gx_single_line_edit( context, edtPerdaGuid_Internalname, A123PerdaGuid.ToString(), edtPerdaGuid_Visible, edtPerdaGuid_Enabled, 36, "Attribute") ;
+         GxWebStd.gx_div_end( context) ;
+         GxWebStd.gx_div_end( context) ;
+      }
+
+      protected void InitializeNonKey0I17( )
+      {
+         A137PerdaVolPerdido = 0;
+         AssignAttri("", false, "A137PerdaVolPerdido", StringUtil.LTrimStr( (decimal)(A137PerdaVolPerdido), 12, 2));
+         A129PerdaTexto = "";
+         A124PerdaUsuCod = "";
+         A125PerdaUsuNom = "";
+         n125PerdaUsuNom = false;
+         A126PerdaCliente = "";
+         n126PerdaCliente = false;
+         AssignAttri("", false, "A126PerdaCliente", A126PerdaCliente);
+         A127PerdaData = DateTime.MinValue;
+         n127PerdaData = false;
+         AssignAttri("", false, "A127PerdaData", context.localUtil.Format(A127PerdaData, "99/99/9999"));
+         A128PerdaRevenda = 0;
+         AssignAttri("", false, "A128PerdaRevenda", StringUtil.Str( (decimal)(A128PerdaRevenda), 1, 0));
+         A100ProdutosCod = "";
+         AssignAttri("", false, "A100ProdutosCod", A100ProdutosCod);
+         A101ProdutosAplicacao = "";
+         AssignAttri("", false, "A101ProdutosAplicacao", A101ProdutosAplicacao);
+         A105ProdutosMedida = "";
+         AssignAttri("", false, "A105ProdutosMedida", A105ProdutosMedida);
+         A103ProdutosGrupo = "";
+         AssignAttri("", false, "A103ProdutosGrupo", A103ProdutosGrupo);
+         A104ProdutosDescricao = "";
+         AssignAttri("", false, "A104ProdutosDescricao", A104ProdutosDescricao);
+         A130PerdaPreco = 0;
+         AssignAttri("", false, "A130PerdaPreco", StringUtil.LTrimStr( (decimal)(A130PerdaPreco), 9, 2));
+         A131PerdaVolume = 0;
+         AssignAttri("", false, "A131PerdaVolume", StringUtil.LTrimStr( (decimal)(A131PerdaVolume), 3, 0));
+         A132PerdaLojaConc = "";
+         n132PerdaLojaConc = false;
+         AssignAttri("", false, "A132PerdaLojaConc", A132PerdaLojaConc);
+         A133PerdaMarca = "";
+         n133PerdaMarca = false;
+         AssignAttri("", false, "A133PerdaMarca", A133PerdaMarca);
+         A134PerdaModeloConc = "";
+         n134PerdaModeloConc = false;
+         AssignAttri("", false, "A134PerdaModeloConc", A134PerdaModeloConc);
+         A135PerdaPrecoConc = 0;
+         n135PerdaPrecoConc = false;
+         AssignAttri("", false, "A135PerdaPrecoConc", StringUtil.LTrimStr( (decimal)(A135PerdaPrecoConc), 9, 2));
+         A136PerdaMotivoPerd = "";
+         n136PerdaMotivoPerd = false;
+         AssignAttri("", false, "A136PerdaMotivoPerd", A136PerdaMotivoPerd);
+      }
+
+      protected void initialize_properties( )
+      {
+         context.SetDefaultTheme("WorkWithPlusTheme");
+         divLayoutmaintable_Internalname = "LAYOUTMAINTABLE";
+         divTablemain_Internalname = "TABLEMAIN";
+         divTablecontent_Internalname = "TABLECONTENT";
+         Dvpanel_tableattributes_Internalname = "DVPANEL_TABLEATTRIBUTES";
+         divTableattributes_Internalname = "TABLEATTRIBUTES";
+         edtPerdaData_Internalname = "PERDADATA";
+         divTablesplittedperdacliente_Internalname = "TABLESPLITTEDPERDACLIENTE";
+         lblTextblockperdacliente_Internalname = "TEXTBLOCKPERDACLIENTE";
+         tblTablemergedperdacliente_Internalname = "TABLEMERGEDPERDACLIENTE";
+         edtPerdaCliente_Internalname = "PERDACLIENTE";
+         cmbPerdaRevenda_Internalname = "PERDAREVENDA";
+         divTablesplittedprodutosgrupo_Internalname = "TABLESPLITTEDPRODUTOSGRUPO";
+         lblTextblockprodutosgrupo_Internalname = "TEXTBLOCKPRODUTOSGRUPO";
+         tblTablemergedprodutosgrupo_Internalname = "TABLEMERGEDPRODUTOSGRUPO";
+         edtProdutosGrupo_Internalname = "PRODUTOSGRUPO";
+         edtProdutosCod_Internalname = "PRODUTOSCOD";
+         edtProdutosAplicacao_Internalname = "PRODUTOSAPLICACAO";
+         edtProdutosMedida_Internalname = "PRODUTOSMEDIDA";
+         edtProdutosDescricao_Internalname = "PRODUTOSDESCRICAO";
+         divTablesplittedperdapreco_Internalname = "TABLESPLITTEDPERDAPRECO";
+         lblTextblockperdapreco_Internalname = "TEXTBLOCKPERDAPRECO";
+         tblTablemergedperdapreco_Internalname = "TABLEMERGEDPERDAPRECO";
+         edtPerdaPreco_Internalname = "PERDAPRECO";
+         edtPerdaVolume_Internalname = "PERDAVOLUME";
+         edtPerdaLojaConc_Internalname = "PERDALOJACONC";
+         cmbPerdaMarca_Internalname = "PERDAMARCA";
+         divTablesplittedperdamodeloconc_Internalname = "TABLESPLITTEDPERDAMODELOCONC";
+         lblTextblockperdamodeloconc_Internalname = "TEXTBLOCKPERDAMODELOCONC";
+         tblTablemergedperdamodeloconc_Internalname = "TABLEMERGEDPERDAMODELOCONC";
+         edtPerdaModeloConc_Internalname = "PERDAMODELOCONC";
+         edtPerdaPrecoConc_Internalname = "PERDAPRECOCONC";
+         cmbPerdaMotivoPerd_Internalname = "PERDAMOTIVOPERD";
+         edtPerdaVolPerdido_Internalname = "PERDAVOLPERDIDO";
+         bttBtntrn_enter_Internalname = "BTNTRN_ENTER";
+         bttBtntrn_cancel_Internalname = "BTNTRN_CANCEL";
+         bttBtntrn_delete_Internalname = "BTNTRN_DELETE";
+         divHtml_bottomauxiliarcontrols_Internalname = "HTML_BOTTOMAUXILIARCONTROLS";
+         edtPerdaGuid_Internalname = "PERDAGUID";
+         Dvpanel_tableattributes_Width = "100%";
+         Dvpanel_tableattributes_Autowidth = false;
+         Dvpanel_tableattributes_Autoheight = true;
+         Dvpanel_tableattributes_Cls = "PanelCard_GrayTitle";
+         Dvpanel_tableattributes_Title = "Registrar Perda";
+         Dvpanel_tableattributes_Collapsible = false;
+         Dvpanel_tableattributes_Collapsed = false;
+         Dvpanel_tableattributes_Showcollapseicon = false;
+         Dvpanel_tableattributes_Iconposition = "Right";
+         Dvpanel_tableattributes_Autoscroll = false;
+         edtPerdaData_Enabled = 1;
+         edtPerdaCliente_Enabled = 1;
+         cmbPerdaRevenda.Enabled = 1;
+         edtProdutosGrupo_Enabled = 1;
+         edtProdutosCod_Enabled = 1;
+         edtProdutosAplicacao_Enabled = 1;
+         edtProdutosMedida_Enabled = 1;
+         edtProdutosDescricao_Enabled = 1;
+         edtPerdaPreco_Enabled = 1;
+         edtPerdaVolume_Enabled = 1;
+         edtPerdaLojaConc_Enabled = 1;
+         cmbPerdaMarca.Enabled = 1;
+         edtPerdaModeloConc_Enabled = 1;
+         edtPerdaPrecoConc_Enabled = 1;
+         cmbPerdaMotivoPerd.Enabled = 1;
+         edtPerdaVolPerdido_Enabled = 0;
+         bttBtntrn_enter_Visible = 1;
+         bttBtntrn_enter_Enabled = 1;
+         bttBtntrn_cancel_Visible = 1;
+         bttBtntrn_delete_Visible = 1;
+         bttBtntrn_delete_Enabled = 1;
+         edtPerdaGuid_Visible = 0;
+         edtPerdaGuid_Enabled = 1;
+      }
+
+
       private short gxcookieaux ;
       private short Z128PerdaRevenda ;
       private short Z131PerdaVolume ;
@@ -339,6 +614,9 @@ namespace GeneXus.Programs {
       private short nKeyPressed ;
       private short initialized ;
       private short A128PerdaRevenda ;
+      /// <summary>
+      /// The volume is a short, so it holds whole units from -32768 to 32767.
+      /// </summary>
       private short A131PerdaVolume ;
       private short Gx_BScreen ;
       private short RcdFound17 ;
@@ -372,6 +650,10 @@ namespace GeneXus.Programs {
       private double Z135PerdaPrecoConc ;
       private double A130PerdaPreco ;
       private double A135PerdaPrecoConc ;
+      /// <summary>
+      /// The lost volume is held as a double, unlike the short volume above. It is read from the
+      /// database together with the other columns.
+      /// </summary>
       private double A137PerdaVolPerdido ;
       private string sPrefix ;
       private string wcpOGx_mode ;
@@ -499,6 +781,11 @@ namespace GeneXus.Programs {
       private bool Dvpanel_tableattributes_Collapsed ;
       private bool Dvpanel_tableattributes_Showcollapseicon ;
       private bool Dvpanel_tableattributes_Autoscroll ;
+      /// <summary>
+      /// Each "n" flag is true when the matching attribute is null in the database. The key, text,
+      /// user code, revenda, product fields, price and volume have no such flag, so they are never
+      /// treated as null.
+      /// </summary>
       private bool n125PerdaUsuNom ;
       private bool n126PerdaCliente ;
       private bool n127PerdaData ;
@@ -517,6 +804,9 @@ namespace GeneXus.Programs {
       private string A103ProdutosGrupo ;
       private string A104ProdutosDescricao ;
       private string A129PerdaTexto ;
+      /// <summary>
+      /// This holds the key received from the caller, kept separate from A123PerdaGuid.
+      /// </summary>
       private Guid wcpOAV7PerdaGuid ;
       private Guid Z123PerdaGuid ;
       private Guid AV7PerdaGuid ;
