@@ -256,20 +256,20 @@ namespace GeneXus.Programs
          // current price and volume rather than a stale stored figure.
          A137PerdaVolPerdido = A135PerdaPrecoConc*A131PerdaVolume;
          AssignAttri("", false, "A137PerdaVolPerdido", StringUtil.LTrimStr( (decimal)(A137PerdaVolPerdido), 12, 2));
-         // The brand must match one of these literals exactly, spelling included, and an empty or
-         // blank brand is rejected as well. A value saved under any other spelling fails
+         // The brand must match one of these literals exactly, spelling included, or be empty or
+         // blank (the "(Marca)" item). A value saved under any other spelling fails
          // validation the next time it is checked.
-         if ( ! ( ( StringUtil.StrCmp(A133PerdaMarca, "Firestone") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Brigestone") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Dayton") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Michelan") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Pirelli") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Goodyer") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Continental") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Dunlop") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Kumbo") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "General Tire") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Hanlook") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Titan") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Levorin") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Tortuga") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "OM Importados") == 0 ) ) || String.IsNullOrEmpty(StringUtil.RTrim( A133PerdaMarca)) )
+         if ( ! ( ( StringUtil.StrCmp(A133PerdaMarca, "Firestone") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Brigestone") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Dayton") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Michelan") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Pirelli") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Goodyer") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Continental") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Dunlop") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Kumbo") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "General Tire") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Hanlook") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Titan") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Levorin") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Tortuga") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "OM Importados") == 0 ) || String.IsNullOrEmpty(StringUtil.RTrim( A133PerdaMarca)) ) )
          {
             GX_msglist.addItem("Campo Marca fora do intervalo", "OutOfRange", 1, "PERDAMARCA");
             AnyError = 1;
             GX_FocusControl = cmbPerdaMarca_Internalname;
             AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
          }
-         // The loss reason must be one of these exact literals, accents included, and an empty or
-         // blank reason is rejected. A change here must be matched in the combo that offers these
+         // The loss reason must be one of these exact literals, accents included, or be empty or
+         // blank (the "(Motivo Perda)" item). A change here must be matched in the combo that offers these
          // choices.
-         if ( ! ( ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Preço") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Condições Pagto") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Crédito") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Falta de Estoque") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Qualidade") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Entrega") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Outros") == 0 ) ) || String.IsNullOrEmpty(StringUtil.RTrim( A136PerdaMotivoPerd)) )
+         if ( ! ( ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Preço") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Condições Pagto") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Crédito") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Falta de Estoque") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Qualidade") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Entrega") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Outros") == 0 ) || String.IsNullOrEmpty(StringUtil.RTrim( A136PerdaMotivoPerd)) ) )
          {
             GX_msglist.addItem("Campo Motivo Perda fora do intervalo", "OutOfRange", 1, "PERDAMOTIVOPERD");
             AnyError = 1;

@@ -329,13 +329,44 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The page's startup, run by the master page before it draws: the form's defaults, then the
-      /// row of the key in the URL in DSP, UPD and DLT, or the new key in INS.
+      /// The page's startup, run by the master page before it draws: the form's defaults, then on a
+      /// post the posted values and the button's event (and the return where the page is done), else
+      /// the row of the key in the URL in DSP, UPD and DLT, or the new key in INS.
       /// </summary>
       public override void UserMain( )
       {
          standaloneNotModal( ) ;
-         if ( IsDsp( ) || IsUpd( ) || IsDlt( ) )
+         if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+         {
+            // A post must carry the signed key of the page it was drawn as; else nothing is done.
+            hsh = cgiGet( "gxhash_vPERDAGUID");
+            if ( StringUtil.StrCmp(hsh, GetSecureSignedToken( "", AV7PerdaGuid, context)) != 0 )
+            {
+               GXUtil.WriteLog("perda:[SecurityCheckFailed value for]"+"PerdaGuid:"+AV7PerdaGuid.ToString());
+               GxWebError = 1;
+               context.HttpContext.Response.StatusCode = 403;
+               return  ;
+            }
+            ReadPostedValues0I17( ) ;
+            sEvt = cgiGet( "_EventName");
+            if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
+            {
+               btn_enter( ) ;
+            }
+            else if ( StringUtil.StrCmp(sEvt, "DELETE") == 0 )
+            {
+               btn_delete( ) ;
+            }
+            else if ( StringUtil.StrCmp(sEvt, "CANCEL") == 0 )
+            {
+               context.nUserReturn = 1;
+            }
+            if ( context.nUserReturn == 1 )
+            {
+               context.Redirect( context.GetReturnUrl( )) ;
+            }
+         }
+         else if ( IsDsp( ) || IsUpd( ) || IsDlt( ) )
          {
             A123PerdaGuid = AV7PerdaGuid;
             AssignAttri("", false, "A123PerdaGuid", A123PerdaGuid.ToString());
@@ -347,9 +378,96 @@ namespace GeneXus.Programs {
          }
       }
 
+      /// <summary>
+      /// The posted controls (dates as the page shows them), the hidden attributes, and the Z values
+      /// of the row as the page drew it, which the concurrency check compares the table with.
+      /// </summary>
+      protected void ReadPostedValues0I17( )
+      {
+         A127PerdaData = context.localUtil.CToD( cgiGet( edtPerdaData_Internalname));
+         n127PerdaData = ((DateTime.MinValue==A127PerdaData) ? true : false);
+         A126PerdaCliente = cgiGet( edtPerdaCliente_Internalname);
+         n126PerdaCliente = (String.IsNullOrEmpty(StringUtil.RTrim( A126PerdaCliente)) ? true : false);
+         A128PerdaRevenda = (short)(NumberUtil.Val( cgiGet( cmbPerdaRevenda_Internalname), "."));
+         A103ProdutosGrupo = cgiGet( edtProdutosGrupo_Internalname);
+         A100ProdutosCod = cgiGet( edtProdutosCod_Internalname);
+         A101ProdutosAplicacao = cgiGet( edtProdutosAplicacao_Internalname);
+         A105ProdutosMedida = cgiGet( edtProdutosMedida_Internalname);
+         A104ProdutosDescricao = cgiGet( edtProdutosDescricao_Internalname);
+         A130PerdaPreco = (double)(NumberUtil.Val( cgiGet( edtPerdaPreco_Internalname), "."));
+         A131PerdaVolume = (short)(NumberUtil.Val( cgiGet( edtPerdaVolume_Internalname), "."));
+         A132PerdaLojaConc = cgiGet( edtPerdaLojaConc_Internalname);
+         n132PerdaLojaConc = (String.IsNullOrEmpty(StringUtil.RTrim( A132PerdaLojaConc)) ? true : false);
+         A133PerdaMarca = cgiGet( cmbPerdaMarca_Internalname);
+         n133PerdaMarca = false;
+         A134PerdaModeloConc = cgiGet( edtPerdaModeloConc_Internalname);
+         n134PerdaModeloConc = (String.IsNullOrEmpty(StringUtil.RTrim( A134PerdaModeloConc)) ? true : false);
+         A135PerdaPrecoConc = (double)(NumberUtil.Val( cgiGet( edtPerdaPrecoConc_Internalname), "."));
+         n135PerdaPrecoConc = (String.IsNullOrEmpty(StringUtil.RTrim( cgiGet( edtPerdaPrecoConc_Internalname))) ? true : false);
+         A136PerdaMotivoPerd = cgiGet( cmbPerdaMotivoPerd_Internalname);
+         n136PerdaMotivoPerd = false;
+         A137PerdaVolPerdido = (double)(NumberUtil.Val( cgiGet( edtPerdaVolPerdido_Internalname), "."));
+         A123PerdaGuid = StringUtil.StrToGuid( cgiGet( edtPerdaGuid_Internalname));
+         A129PerdaTexto = cgiGet( "PERDATEXTO");
+         A124PerdaUsuCod = cgiGet( "PERDAUSUCOD");
+         A125PerdaUsuNom = cgiGet( "PERDAUSUNOM");
+         n125PerdaUsuNom = (String.IsNullOrEmpty(StringUtil.RTrim( A125PerdaUsuNom)) ? true : false);
+         Z123PerdaGuid = StringUtil.StrToGuid( cgiGet( "Z123PerdaGuid"));
+         Z137PerdaVolPerdido = (double)(NumberUtil.Val( cgiGet( "Z137PerdaVolPerdido"), "."));
+         Z129PerdaTexto = cgiGet( "Z129PerdaTexto");
+         Z124PerdaUsuCod = cgiGet( "Z124PerdaUsuCod");
+         Z125PerdaUsuNom = cgiGet( "Z125PerdaUsuNom");
+         Z126PerdaCliente = cgiGet( "Z126PerdaCliente");
+         Z127PerdaData = context.localUtil.CToD( cgiGet( "Z127PerdaData"));
+         Z128PerdaRevenda = (short)(NumberUtil.Val( cgiGet( "Z128PerdaRevenda"), "."));
+         Z100ProdutosCod = cgiGet( "Z100ProdutosCod");
+         Z101ProdutosAplicacao = cgiGet( "Z101ProdutosAplicacao");
+         Z105ProdutosMedida = cgiGet( "Z105ProdutosMedida");
+         Z103ProdutosGrupo = cgiGet( "Z103ProdutosGrupo");
+         Z104ProdutosDescricao = cgiGet( "Z104ProdutosDescricao");
+         Z130PerdaPreco = (double)(NumberUtil.Val( cgiGet( "Z130PerdaPreco"), "."));
+         Z131PerdaVolume = (short)(NumberUtil.Val( cgiGet( "Z131PerdaVolume"), "."));
+         Z132PerdaLojaConc = cgiGet( "Z132PerdaLojaConc");
+         Z133PerdaMarca = cgiGet( "Z133PerdaMarca");
+         Z134PerdaModeloConc = cgiGet( "Z134PerdaModeloConc");
+         Z135PerdaPrecoConc = (double)(NumberUtil.Val( cgiGet( "Z135PerdaPrecoConc"), "."));
+         Z136PerdaMotivoPerd = cgiGet( "Z136PerdaMotivoPerd");
+      }
+
+      /// <summary>
+      /// The hidden attributes and the Z values of the row as drawn, for the next post to carry.
+      /// </summary>
+      protected void SendFormHiddens0I17( )
+      {
+         GxWebStd.gx_hidden_field( context, "PERDATEXTO", A129PerdaTexto);
+         GxWebStd.gx_hidden_field( context, "PERDAUSUCOD", A124PerdaUsuCod);
+         GxWebStd.gx_hidden_field( context, "PERDAUSUNOM", A125PerdaUsuNom);
+         GxWebStd.gx_hidden_field( context, "Z123PerdaGuid", Z123PerdaGuid.ToString());
+         GxWebStd.gx_hidden_field( context, "Z137PerdaVolPerdido", StringUtil.LTrimStr( (decimal)(Z137PerdaVolPerdido), 12, 2));
+         GxWebStd.gx_hidden_field( context, "Z129PerdaTexto", Z129PerdaTexto);
+         GxWebStd.gx_hidden_field( context, "Z124PerdaUsuCod", Z124PerdaUsuCod);
+         GxWebStd.gx_hidden_field( context, "Z125PerdaUsuNom", Z125PerdaUsuNom);
+         GxWebStd.gx_hidden_field( context, "Z126PerdaCliente", Z126PerdaCliente);
+         GxWebStd.gx_hidden_field( context, "Z127PerdaData", context.localUtil.Format(Z127PerdaData, "99/99/9999"));
+         GxWebStd.gx_hidden_field( context, "Z128PerdaRevenda", StringUtil.LTrimStr( (decimal)(Z128PerdaRevenda), 1, 0));
+         GxWebStd.gx_hidden_field( context, "Z100ProdutosCod", Z100ProdutosCod);
+         GxWebStd.gx_hidden_field( context, "Z101ProdutosAplicacao", Z101ProdutosAplicacao);
+         GxWebStd.gx_hidden_field( context, "Z105ProdutosMedida", Z105ProdutosMedida);
+         GxWebStd.gx_hidden_field( context, "Z103ProdutosGrupo", Z103ProdutosGrupo);
+         GxWebStd.gx_hidden_field( context, "Z104ProdutosDescricao", Z104ProdutosDescricao);
+         GxWebStd.gx_hidden_field( context, "Z130PerdaPreco", StringUtil.LTrimStr( (decimal)(Z130PerdaPreco), 9, 2));
+         GxWebStd.gx_hidden_field( context, "Z131PerdaVolume", StringUtil.LTrimStr( (decimal)(Z131PerdaVolume), 3, 0));
+         GxWebStd.gx_hidden_field( context, "Z132PerdaLojaConc", Z132PerdaLojaConc);
+         GxWebStd.gx_hidden_field( context, "Z133PerdaMarca", Z133PerdaMarca);
+         GxWebStd.gx_hidden_field( context, "Z134PerdaModeloConc", Z134PerdaModeloConc);
+         GxWebStd.gx_hidden_field( context, "Z135PerdaPrecoConc", StringUtil.LTrimStr( (decimal)(Z135PerdaPrecoConc), 9, 2));
+         GxWebStd.gx_hidden_field( context, "Z136PerdaMotivoPerd", Z136PerdaMotivoPerd);
+      }
+
       public override void RenderHtmlContent( )
       {
          Draw( ) ;
+         SendFormHiddens0I17( ) ;
       }
 
       /// <summary>
@@ -359,12 +477,31 @@ namespace GeneXus.Programs {
       {
       }
 
+      /// <summary>
+      /// After a committed transaction, the After Trn event runs; returnInSub tells that it returned.
+      /// </summary>
       protected void AfterTrn( )
       {
          if ( trnEnded == 1 )
          {
             trnEnded = 0;
+            /* Execute user event: After Trn */
+            E120I2 ();
+            if ( returnInSub )
+            {
+               returnInSub = false;
+               return  ;
+            }
          }
+      }
+
+      /// <summary>
+      /// The After Trn event: the page returns to its caller.
+      /// </summary>
+      protected void E120I2( )
+      {
+         context.nUserReturn = 1;
+         returnInSub = true;
       }
 
       /// <summary>

@@ -29,6 +29,7 @@ namespace GeneXus.Application
       void WriteHtmlText( string text );
       void AssignAttri( string name, string value );
       void AssignProp( string control, string property, string value );
+      string GetRequestMethod( );
       bool isAjaxRequest( );
       bool isSpaRequest( );
       bool WillRedirect( );
@@ -120,6 +121,11 @@ namespace GeneXus.Application
             props[control] = new Dictionary<string, string>();
          }
          props[control][property] = value;
+      }
+
+      public string GetRequestMethod( )
+      {
+         return HttpContext.Request.HttpMethod;
       }
 
       /// <summary>True for a request sent by the page's script, which names itself in a header.</summary>
@@ -302,6 +308,13 @@ namespace GeneXus.Application
       public string Format( DateTime value, string picture )
       {
          return value == DateTime.MinValue ? "" : value.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+      }
+
+      /// <summary>The date typed as dd/mm/yyyy; no date (DateTime.MinValue) where it is not one.</summary>
+      public DateTime CToD( string value )
+      {
+         DateTime date;
+         return DateTime.TryParseExact(StringUtil.Trim(value), "d/M/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out date) ? date : DateTime.MinValue;
       }
    }
 }

@@ -95,6 +95,12 @@ namespace GeneXus.Http
          return parIndex < Pars().Length ? HttpUtility.UrlDecode(Pars()[parIndex++]) : "";
       }
 
+      /// <summary>The posted value of a form field; "" where it was not posted.</summary>
+      protected string cgiGet( string name )
+      {
+         return context.HttpContext.Request.Form[name] ?? "";
+      }
+
       /// <summary>The parameter as it came: this site does not encrypt the parameters of its URLs.</summary>
       protected string DecryptAjaxCall( string value )
       {
