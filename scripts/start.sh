@@ -2,10 +2,12 @@
 # Starts the Registrar Perda site on http://127.0.0.1:$PERDA_PORT/perda.aspx (8080 by default):
 # installs what is missing, starts PostgreSQL, creates the database and the table, builds, and
 # starts fastcgi-mono-server4 behind nginx. The pids of what it starts go to build/run/*.pid.
+# PERDA_DATABASE names the database (perda by default).
 set -euo pipefail
 cd "$(dirname "$0")/.."
 PORT=${PERDA_PORT:-8080}
 FCGI_PORT=${PERDA_FCGI_PORT:-9000}
+DB=${PERDA_DATABASE:-perda}
 ROOT=$PWD
 RUN=$ROOT/build/run
 SITE=$ROOT/build/site
@@ -28,10 +30,11 @@ if ! pg_lsclusters -h | grep -q online; then
 fi
 psql_admin() { runuser -u postgres -- psql -v ON_ERROR_STOP=1 -tAc "$1"; }
 psql_admin "SELECT 1 FROM pg_roles WHERE rolname = 'perda'" | grep -q 1 || psql_admin "CREATE ROLE perda LOGIN PASSWORD 'perda'"
-psql_admin "SELECT 1 FROM pg_database WHERE datname = 'perda'" | grep -q 1 || psql_admin "CREATE DATABASE perda OWNER perda"
-PGPASSWORD=perda psql -v ON_ERROR_STOP=1 -q -h 127.0.0.1 -U perda -d perda -f db/perda.sql
+psql_admin "SELECT 1 FROM pg_database WHERE datname = '$DB'" | grep -q 1 || psql_admin "CREATE DATABASE $DB OWNER perda"
+PGPASSWORD=perda psql -v ON_ERROR_STOP=1 -q -h 127.0.0.1 -U perda -d "$DB" -f db/perda.sql
 
 dotnet build perda.csproj -nologo -v q
+sed -i "s/Database=perda;/Database=$DB;/" "$SITE/web.config"
 
 cat > "$RUN/nginx.conf" <<CONF
 worker_processes 1;

@@ -571,6 +571,60 @@ namespace GeneXus.Programs
             AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
          }
       }
+
+      /// <summary>
+      /// The browsing events: a row found is read and shown for update; where there is none, the
+      /// form keeps the row it shows.
+      /// </summary>
+      protected void btn_first( )
+      {
+         ScanStart0I17( ) ;
+         ScanEnd0I17( ) ;
+         if ( RcdFound17 == 1 )
+         {
+            Gx_mode = "UPD";
+            AssignAttri("", false, "Gx_mode", Gx_mode);
+            getByPrimaryKey( ) ;
+         }
+      }
+
+      protected void btn_previous( )
+      {
+         move_previous( ) ;
+         if ( RcdFound17 == 1 )
+         {
+            Gx_mode = "UPD";
+            AssignAttri("", false, "Gx_mode", Gx_mode);
+            getByPrimaryKey( ) ;
+         }
+      }
+
+      protected void btn_next( )
+      {
+         move_next( ) ;
+         if ( RcdFound17 == 1 )
+         {
+            Gx_mode = "UPD";
+            AssignAttri("", false, "Gx_mode", Gx_mode);
+            getByPrimaryKey( ) ;
+         }
+      }
+
+      protected void btn_last( )
+      {
+         ScanStart0I17( ) ;
+         if ( RcdFound17 == 1 )
+         {
+            while ( RcdFound17 != 0 )
+            {
+               ScanNext0I17( ) ;
+            }
+            Gx_mode = "UPD";
+            AssignAttri("", false, "Gx_mode", Gx_mode);
+            getByPrimaryKey( ) ;
+         }
+         ScanEnd0I17( ) ;
+      }
    }
 
 }

@@ -361,6 +361,22 @@ namespace GeneXus.Programs {
             {
                context.nUserReturn = 1;
             }
+            else if ( StringUtil.StrCmp(sEvt, "FIRST") == 0 )
+            {
+               btn_first( ) ;
+            }
+            else if ( StringUtil.StrCmp(sEvt, "PREVIOUS") == 0 )
+            {
+               btn_previous( ) ;
+            }
+            else if ( StringUtil.StrCmp(sEvt, "NEXT") == 0 )
+            {
+               btn_next( ) ;
+            }
+            else if ( StringUtil.StrCmp(sEvt, "LAST") == 0 )
+            {
+               btn_last( ) ;
+            }
             if ( context.nUserReturn == 1 )
             {
                context.Redirect( context.GetReturnUrl( )) ;
