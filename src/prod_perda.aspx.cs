@@ -451,10 +451,16 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The hidden attributes and the Z values of the row as drawn, for the next post to carry.
+      /// The mode and key with their signatures (the Ajax events' parameters), the hidden attributes
+      /// and the Z values of the row as drawn, for the next post to carry.
       /// </summary>
       protected void SendFormHiddens0I17( )
       {
+         GxWebStd.gx_hidden_field( context, "vMODE", StringUtil.RTrim( Gx_mode));
+         GxWebStd.gx_hidden_field( context, "gxhash_vMODE", GetSecureSignedToken( "", StringUtil.RTrim( Gx_mode), context));
+         GxWebStd.gx_hidden_field( context, "vPERDAGUID", AV7PerdaGuid.ToString());
+         GxWebStd.gx_hidden_field( context, "vTRNCONTEXT", AV9TrnContext.ToJSonString( ));
+         GxWebStd.gx_hidden_field( context, "gxhash_vTRNCONTEXT", GetSecureSignedToken( "", AV9TrnContext.ToJSonString( ), context));
          GxWebStd.gx_hidden_field( context, "PERDATEXTO", A129PerdaTexto);
          GxWebStd.gx_hidden_field( context, "PERDAUSUCOD", A124PerdaUsuCod);
          GxWebStd.gx_hidden_field( context, "PERDAUSUNOM", A125PerdaUsuNom);
@@ -484,6 +490,89 @@ namespace GeneXus.Programs {
       {
          Draw( ) ;
          SendFormHiddens0I17( ) ;
+      }
+
+      /// <summary>
+      /// ENTER through Ajax: what the Confirmar post does.
+      /// </summary>
+      public void UserMainFullajax( )
+      {
+         UserMain( ) ;
+      }
+
+      /// <summary>
+      /// REFRESH: the form's current values, with the derived Volume Perdido and the combos.
+      /// </summary>
+      public void Refresh( )
+      {
+         ReadPostedValues0I17( ) ;
+         OnLoadActions0I17( ) ;
+         fix_multi_value_controls( ) ;
+      }
+
+      /// <summary>
+      /// The field checks of the Ajax events, each on the posted value of its control: the same
+      /// checks as CheckExtendedTable0I17, reported on that control.
+      /// </summary>
+      public void Valid_Perdarevenda( )
+      {
+         A128PerdaRevenda = (short)(NumberUtil.Val( cgiGet( cmbPerdaRevenda_Internalname), "."));
+         if ( ! ( ( A128PerdaRevenda == 1 ) || ( A128PerdaRevenda == 2 ) || ( A128PerdaRevenda == 3 ) || ( A128PerdaRevenda == 4 ) ) )
+         {
+            GX_msglist.addItem("Campo Revenda fora do intervalo", "OutOfRange", 1, "PERDAREVENDA");
+            AnyError = 1;
+            GX_FocusControl = cmbPerdaRevenda_Internalname;
+            AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+         }
+      }
+
+      public void Valid_Perdamarca( )
+      {
+         A133PerdaMarca = cgiGet( cmbPerdaMarca_Internalname);
+         if ( ! ( ( StringUtil.StrCmp(A133PerdaMarca, "Firestone") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Brigestone") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Dayton") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Michelan") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Pirelli") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Goodyer") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Continental") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Dunlop") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Kumbo") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "General Tire") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Hanlook") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Titan") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Levorin") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Tortuga") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "OM Importados") == 0 ) || String.IsNullOrEmpty(StringUtil.RTrim( A133PerdaMarca)) ) )
+         {
+            GX_msglist.addItem("Campo Marca fora do intervalo", "OutOfRange", 1, "PERDAMARCA");
+            AnyError = 1;
+            GX_FocusControl = cmbPerdaMarca_Internalname;
+            AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+         }
+      }
+
+      public void Valid_Perdamotivoperd( )
+      {
+         A136PerdaMotivoPerd = cgiGet( cmbPerdaMotivoPerd_Internalname);
+         if ( ! ( ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Preço") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Condições Pagto") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Crédito") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Falta de Estoque") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Qualidade") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Entrega") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Outros") == 0 ) || String.IsNullOrEmpty(StringUtil.RTrim( A136PerdaMotivoPerd)) ) )
+         {
+            GX_msglist.addItem("Campo Motivo Perda fora do intervalo", "OutOfRange", 1, "PERDAMOTIVOPERD");
+            AnyError = 1;
+            GX_FocusControl = cmbPerdaMotivoPerd_Internalname;
+            AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+         }
+      }
+
+      /// <summary>
+      /// Volume and Preço Concorrente: Volume Perdido recomputed from the posted values and sent.
+      /// </summary>
+      public void Valid_Perdavolume( )
+      {
+         A131PerdaVolume = (short)(NumberUtil.Val( cgiGet( edtPerdaVolume_Internalname), "."));
+         A135PerdaPrecoConc = (double)(NumberUtil.Val( cgiGet( edtPerdaPrecoConc_Internalname), "."));
+         A137PerdaVolPerdido = A135PerdaPrecoConc*A131PerdaVolume;
+         AssignAttri("", false, "A137PerdaVolPerdido", StringUtil.LTrimStr( (decimal)(A137PerdaVolPerdido), 12, 2));
+      }
+
+      public void Valid_Perdaprecoconc( )
+      {
+         Valid_Perdavolume( ) ;
+      }
+
+      /// <summary>
+      /// The typed key: the row's values where it exists, else the non-key fields cleared.
+      /// </summary>
+      public void Valid_Perdaguid( )
+      {
+         A123PerdaGuid = StringUtil.StrToGuid( cgiGet( edtPerdaGuid_Internalname));
+         getByPrimaryKey( ) ;
       }
 
       /// <summary>

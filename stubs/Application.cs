@@ -29,6 +29,7 @@ namespace GeneXus.Application
       void WriteHtmlText( string text );
       void AssignAttri( string name, string value );
       void AssignProp( string control, string property, string value );
+      void ClearAjaxResponse( );
       string GetRequestMethod( );
       bool isAjaxRequest( );
       bool isSpaRequest( );
@@ -126,6 +127,13 @@ namespace GeneXus.Application
       public string GetRequestMethod( )
       {
          return HttpContext.Request.HttpMethod;
+      }
+
+      /// <summary>Forgets what was assigned so far, so that an Ajax answer holds only what follows.</summary>
+      public void ClearAjaxResponse( )
+      {
+         values.Clear();
+         props.Clear();
       }
 
       /// <summary>True for a request sent by the page's script, which names itself in a header.</summary>

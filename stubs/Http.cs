@@ -3,7 +3,9 @@
 // the project's code calls; written from those calls.
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Web;
 using GeneXus.Application;
 using GeneXus.Encryption;
@@ -33,9 +35,97 @@ namespace GeneXus.Http
          get { return false; }
       }
 
+      /// <summary>
+      /// Runs the page. An Ajax post (its script's header) names its event in _EventName: a
+      /// gxfullajaxEvt post runs the page after the event's input parameters are set; a gxajaxEvt
+      /// post runs the event's handler after them, and answers what it assigned, its messages or
+      /// its redirect, as JSON.
+      /// </summary>
       public void ProcessRequest( HttpContext httpContext )
       {
+         string handler;
+         if ( isFullAjaxMode() && context.isAjaxRequest() && ! SetEventParms(out handler) )
+         {
+            return;
+         }
          webExecute();
+         if ( ajaxMode == 2 && context.HttpContext.Response.StatusCode == 200 && SetEventParms(out handler) )
+         {
+            context.ClearAjaxResponse();
+            GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, null);
+            if ( context.HttpContext.Response.StatusCode == 200 )
+            {
+               if ( context.WillRedirect() )
+               {
+                  context.DispatchAjaxCommands();
+               }
+               else
+               {
+                  context.HttpContext.Response.ContentType = "application/json";
+                  context.HttpContext.Response.Write(context.getJSONResponse());
+               }
+            }
+            context.CloseConnections();
+         }
+      }
+
+      /// <summary>
+      /// Sets the input parameters of the posted event, as InitializeDynEvents describes them, from
+      /// the posted fields; one marked hsh:true must match its signed gxhash_ field. An unknown event
+      /// or a mismatch is refused (403).
+      /// </summary>
+      bool SetEventParms( out string handler )
+      {
+         string meta;
+         handler = null;
+         if ( EventMetadata.Count == 0 )
+         {
+            InitializeDynEvents();
+         }
+         if ( ! EventMetadata.TryGetValue(cgiGet("_EventName"), out meta) )
+         {
+            context.HttpContext.Response.StatusCode = 403;
+            return false;
+         }
+         handler = Regex.Match(meta, "handler:'(\\w+)'").Groups[1].Value;
+         string iparms = Regex.Match(meta, "iparms:\\[(.*?)\\],oparms").Groups[1].Value;
+         foreach ( Match p in Regex.Matches(iparms, "\\{av:'(\\w+)',fld:'(\\w+)',pic:'[^']*'(,hsh:true)?\\}") )
+         {
+            string value = cgiGet(p.Groups[2].Value);
+            if ( p.Groups[3].Success && Crypto.Sign(value) != cgiGet("gxhash_" + p.Groups[2].Value) )
+            {
+               context.HttpContext.Response.StatusCode = 403;
+               return false;
+            }
+            FieldInfo field = GetType().GetField(p.Groups[1].Value, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            if ( field == null )
+            {
+               continue;
+            }
+            if ( field.FieldType == typeof(string) )
+            {
+               field.SetValue(this, value);
+            }
+            else if ( field.FieldType == typeof(Guid) )
+            {
+               field.SetValue(this, StringUtil.StrToGuid(value));
+            }
+            else if ( field.FieldType.IsPrimitive )
+            {
+               field.SetValue(this, Convert.ChangeType(NumberUtil.Val(value, "."), field.FieldType));
+            }
+         }
+         return true;
+      }
+
+      /// <summary>The events that the page's script may send, as InitializeDynEvents names them.</summary>
+      public string DynEventNames( )
+      {
+         if ( EventMetadata.Count == 0 )
+         {
+            InitializeDynEvents();
+         }
+         return string.Join(",", EventMetadata.Keys);
       }
 
       public abstract void webExecute( );

@@ -294,5 +294,11 @@ namespace GeneXus.Utils
       {
          this.context = context;
       }
+
+      /// <summary>The type's members as JSON; the types here have none yet.</summary>
+      public string ToJSonString( )
+      {
+         return "{}";
+      }
    }
 }

@@ -11,7 +11,7 @@ namespace PerdaTests
       const string Ins = "INS,00000000-0000-0000-0000-000000000000";
 
       /// <summary>The INS form, filled in with good values.</summary>
-      static Dictionary<string, string> NewLoss( Site site )
+      internal static Dictionary<string, string> NewLoss( Site site )
       {
          var fields = Site.Fields(site.Page(Ins));
          fields["PERDADATA"] = "05/12/2026";

@@ -7,7 +7,8 @@ using GeneXus.Utils;
 namespace GeneXus.Programs.wwpbaseobjects {
    /// <summary>
    /// The master page of the work-with pages: the HTML page around a data area, with its headers,
-   /// its form (posted back to the page's own URL), the messages and the hidden fields.
+   /// its form (posted back to the page's own URL), the messages, the hidden fields and the script
+   /// of its Ajax events.
    /// </summary>
    public class workwithplusmasterpage : GXMasterPage
    {
@@ -26,6 +27,7 @@ namespace GeneXus.Programs.wwpbaseobjects {
          }
          if ( context.isAjaxRequest( ) )
          {
+            context.HttpContext.Response.ContentType = "application/json";
             DataArea.RenderHtmlContent( ) ;
             return  ;
          }
@@ -45,7 +47,13 @@ namespace GeneXus.Programs.wwpbaseobjects {
          {
             context.WriteHtmlText( "<input type=\"hidden\" name=\""+HttpUtility.HtmlAttributeEncode( field.Key)+"\" value=\""+HttpUtility.HtmlAttributeEncode( field.Value)+"\"/>") ;
          }
-         context.WriteHtmlText( "</form></body></html>") ;
+         context.WriteHtmlText( "</form>") ;
+         // The page's script sends the Ajax events that the data area names.
+         if ( DataArea.SupportAjaxEvent( ) )
+         {
+            context.WriteHtmlText( "<script src=\"gxajax.js\" data-gx-events=\""+HttpUtility.HtmlAttributeEncode( DataArea.DynEventNames( ))+"\"></script>") ;
+         }
+         context.WriteHtmlText( "</body></html>") ;
       }
 
    }
