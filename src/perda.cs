@@ -580,34 +580,19 @@ namespace GeneXus.Programs
       {
          ScanStart0I17( ) ;
          ScanEnd0I17( ) ;
-         if ( RcdFound17 == 1 )
-         {
-            Gx_mode = "UPD";
-            AssignAttri("", false, "Gx_mode", Gx_mode);
-            getByPrimaryKey( ) ;
-         }
+         ShowFoundRow0I17( ) ;
       }
 
       protected void btn_previous( )
       {
          move_previous( ) ;
-         if ( RcdFound17 == 1 )
-         {
-            Gx_mode = "UPD";
-            AssignAttri("", false, "Gx_mode", Gx_mode);
-            getByPrimaryKey( ) ;
-         }
+         ShowFoundRow0I17( ) ;
       }
 
       protected void btn_next( )
       {
          move_next( ) ;
-         if ( RcdFound17 == 1 )
-         {
-            Gx_mode = "UPD";
-            AssignAttri("", false, "Gx_mode", Gx_mode);
-            getByPrimaryKey( ) ;
-         }
+         ShowFoundRow0I17( ) ;
       }
 
       protected void btn_last( )
@@ -615,15 +600,25 @@ namespace GeneXus.Programs
          ScanStart0I17( ) ;
          if ( RcdFound17 == 1 )
          {
+            // ScanNext0I17 keeps the last key it read once there are no more.
             while ( RcdFound17 != 0 )
             {
                ScanNext0I17( ) ;
             }
+            RcdFound17 = 1;
+         }
+         ScanEnd0I17( ) ;
+         ShowFoundRow0I17( ) ;
+      }
+
+      protected void ShowFoundRow0I17( )
+      {
+         if ( RcdFound17 == 1 )
+         {
             Gx_mode = "UPD";
             AssignAttri("", false, "Gx_mode", Gx_mode);
             getByPrimaryKey( ) ;
          }
-         ScanEnd0I17( ) ;
       }
    }
 

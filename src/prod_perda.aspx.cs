@@ -844,7 +844,6 @@ namespace GeneXus.Programs {
          edtPerdaGuid_Enabled = 1;
       }
 
-
       private short gxcookieaux ;
       private short Z128PerdaRevenda ;
       private short Z131PerdaVolume ;
