@@ -28,9 +28,9 @@ if ! pg_lsclusters -h | grep -q online; then
    service postgresql start
    pg_lsclusters -h | awk '$4 == "online" { print $6 "/postmaster.pid" }' | head -1 | xargs head -1 > "$RUN/postgresql.pid"
 fi
-psql_admin() { runuser -u postgres -- psql -v ON_ERROR_STOP=1 -tAc "$1"; }
+psql_admin() { runuser -u postgres -- psql -v ON_ERROR_STOP=1 -v db="$DB" -tA <<< "$1"; }
 psql_admin "SELECT 1 FROM pg_roles WHERE rolname = 'perda'" | grep -q 1 || psql_admin "CREATE ROLE perda LOGIN PASSWORD 'perda'"
-psql_admin "SELECT 1 FROM pg_database WHERE datname = '$DB'" | grep -q 1 || psql_admin "CREATE DATABASE $DB OWNER perda"
+psql_admin "SELECT 1 FROM pg_database WHERE datname = :'db'" | grep -q 1 || psql_admin "CREATE DATABASE :\"db\" OWNER perda"
 PGPASSWORD=perda psql -v ON_ERROR_STOP=1 -q -h 127.0.0.1 -U perda -d "$DB" -f db/perda.sql
 
 dotnet build perda.csproj -nologo -v q

@@ -267,8 +267,8 @@ namespace GeneXus.Programs
             AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
          }
          // The loss reason must be one of these exact literals, accents included, or be empty or
-         // blank (the "(Motivo Perda)" item). A change here must be matched in the combo that offers these
-         // choices.
+         // blank (the "(Motivo Perda)" item). A change here must be matched in the combo that
+         // offers these choices.
          if ( ! ( ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Preço") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Condições Pagto") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Crédito") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Falta de Estoque") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Qualidade") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Entrega") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Outros") == 0 ) || String.IsNullOrEmpty(StringUtil.RTrim( A136PerdaMotivoPerd)) ) )
          {
             GX_msglist.addItem("Campo Motivo Perda fora do intervalo", "OutOfRange", 1, "PERDAMOTIVOPERD");
