@@ -15,7 +15,7 @@ export MONO_IOMAP=all
 
 need=()
 command -v fastcgi-mono-server4 >/dev/null || need+=(mono-fastcgi-server4)
-command -v nginx >/dev/null || need+=(nginx-light)
+[ -x /usr/sbin/nginx ] || need+=(nginx-light)
 ls /usr/lib/postgresql/*/bin/postgres >/dev/null 2>&1 || need+=(postgresql)
 if [ ${#need[@]} -gt 0 ]; then
    apt-get update
@@ -64,7 +64,7 @@ http {
 CONF
 nohup fastcgi-mono-server4 /applications=/:"$SITE" /socket=tcp:127.0.0.1:$FCGI_PORT > "$RUN/fastcgi.log" 2>&1 &
 echo $! > "$RUN/fastcgi.pid"
-nohup nginx -c "$RUN/nginx.conf" -p "$RUN" > "$RUN/nginx.log" 2>&1 &
+nohup /usr/sbin/nginx -c "$RUN/nginx.conf" -p "$RUN" > "$RUN/nginx.log" 2>&1 &
 echo $! > "$RUN/nginx.pid"
 
 URL="http://127.0.0.1:$PORT/perda.aspx?INS,00000000-0000-0000-0000-000000000000"
