@@ -244,13 +244,7 @@ namespace GeneXus.Programs
          // The reseller type is valid only as 1, 2, 3 or 4, and zero or any other value is
          // reported as out of range. Errors are only collected here; AnyError tells the caller to
          // stop.
-         if ( ! ( ( A128PerdaRevenda == 1 ) || ( A128PerdaRevenda == 2 ) || ( A128PerdaRevenda == 3 ) || ( A128PerdaRevenda == 4 ) ) )
-         {
-            GX_msglist.addItem("Campo Revenda fora do intervalo", "OutOfRange", 1, "PERDAREVENDA");
-            AnyError = 1;
-            GX_FocusControl = cmbPerdaRevenda_Internalname;
-            AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
-         }
+         CheckPerdaRevenda0I17( ) ;
          nIsDirty_17 = 1;
          // Same derivation as on load, repeated here so the value checked and saved matches the
          // current price and volume rather than a stale stored figure.
@@ -259,6 +253,26 @@ namespace GeneXus.Programs
          // The brand must match one of these literals exactly, spelling included, or be empty or
          // blank (the "(Marca)" item). A value saved under any other spelling fails
          // validation the next time it is checked.
+         CheckPerdaMarca0I17( ) ;
+         // The loss reason must be one of these exact literals, accents included, or be empty or
+         // blank (the "(Motivo Perda)" item). A change here must be matched in the combo that
+         // offers these choices.
+         CheckPerdaMotivoPerd0I17( ) ;
+      }
+
+      protected void CheckPerdaRevenda0I17( )
+      {
+         if ( ! ( ( A128PerdaRevenda == 1 ) || ( A128PerdaRevenda == 2 ) || ( A128PerdaRevenda == 3 ) || ( A128PerdaRevenda == 4 ) ) )
+         {
+            GX_msglist.addItem("Campo Revenda fora do intervalo", "OutOfRange", 1, "PERDAREVENDA");
+            AnyError = 1;
+            GX_FocusControl = cmbPerdaRevenda_Internalname;
+            AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+         }
+      }
+
+      protected void CheckPerdaMarca0I17( )
+      {
          if ( ! ( ( StringUtil.StrCmp(A133PerdaMarca, "Firestone") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Brigestone") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Dayton") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Michelan") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Pirelli") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Goodyer") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Continental") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Dunlop") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Kumbo") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "General Tire") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Hanlook") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Titan") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Levorin") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Tortuga") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "OM Importados") == 0 ) || String.IsNullOrEmpty(StringUtil.RTrim( A133PerdaMarca)) ) )
          {
             GX_msglist.addItem("Campo Marca fora do intervalo", "OutOfRange", 1, "PERDAMARCA");
@@ -266,9 +280,10 @@ namespace GeneXus.Programs
             GX_FocusControl = cmbPerdaMarca_Internalname;
             AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
          }
-         // The loss reason must be one of these exact literals, accents included, or be empty or
-         // blank (the "(Motivo Perda)" item). A change here must be matched in the combo that
-         // offers these choices.
+      }
+
+      protected void CheckPerdaMotivoPerd0I17( )
+      {
          if ( ! ( ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Preço") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Condições Pagto") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Crédito") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Falta de Estoque") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Qualidade") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Entrega") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Outros") == 0 ) || String.IsNullOrEmpty(StringUtil.RTrim( A136PerdaMotivoPerd)) ) )
          {
             GX_msglist.addItem("Campo Motivo Perda fora do intervalo", "OutOfRange", 1, "PERDAMOTIVOPERD");

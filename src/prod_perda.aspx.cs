@@ -511,43 +511,25 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The field checks of the Ajax events, each on the posted value of its control: the same
-      /// checks as CheckExtendedTable0I17, reported on that control.
+      /// The field checks of the Ajax events, each on the posted value of its control: the check
+      /// that CheckExtendedTable0I17 makes of that field, reported on that control.
       /// </summary>
       public void Valid_Perdarevenda( )
       {
          A128PerdaRevenda = (short)(NumberUtil.Val( cgiGet( cmbPerdaRevenda_Internalname), "."));
-         if ( ! ( ( A128PerdaRevenda == 1 ) || ( A128PerdaRevenda == 2 ) || ( A128PerdaRevenda == 3 ) || ( A128PerdaRevenda == 4 ) ) )
-         {
-            GX_msglist.addItem("Campo Revenda fora do intervalo", "OutOfRange", 1, "PERDAREVENDA");
-            AnyError = 1;
-            GX_FocusControl = cmbPerdaRevenda_Internalname;
-            AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
-         }
+         CheckPerdaRevenda0I17( ) ;
       }
 
       public void Valid_Perdamarca( )
       {
          A133PerdaMarca = cgiGet( cmbPerdaMarca_Internalname);
-         if ( ! ( ( StringUtil.StrCmp(A133PerdaMarca, "Firestone") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Brigestone") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Dayton") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Michelan") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Pirelli") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Goodyer") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Continental") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Dunlop") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Kumbo") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "General Tire") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Hanlook") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Titan") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Levorin") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "Tortuga") == 0 ) || ( StringUtil.StrCmp(A133PerdaMarca, "OM Importados") == 0 ) || String.IsNullOrEmpty(StringUtil.RTrim( A133PerdaMarca)) ) )
-         {
-            GX_msglist.addItem("Campo Marca fora do intervalo", "OutOfRange", 1, "PERDAMARCA");
-            AnyError = 1;
-            GX_FocusControl = cmbPerdaMarca_Internalname;
-            AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
-         }
+         CheckPerdaMarca0I17( ) ;
       }
 
       public void Valid_Perdamotivoperd( )
       {
          A136PerdaMotivoPerd = cgiGet( cmbPerdaMotivoPerd_Internalname);
-         if ( ! ( ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Preço") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Condições Pagto") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Crédito") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Falta de Estoque") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Qualidade") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Entrega") == 0 ) || ( StringUtil.StrCmp(A136PerdaMotivoPerd, "Outros") == 0 ) || String.IsNullOrEmpty(StringUtil.RTrim( A136PerdaMotivoPerd)) ) )
-         {
-            GX_msglist.addItem("Campo Motivo Perda fora do intervalo", "OutOfRange", 1, "PERDAMOTIVOPERD");
-            AnyError = 1;
-            GX_FocusControl = cmbPerdaMotivoPerd_Internalname;
-            AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
-         }
+         CheckPerdaMotivoPerd0I17( ) ;
       }
 
       /// <summary>
