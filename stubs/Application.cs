@@ -3,7 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.Text;
+using System.Linq;
 using System.Threading;
 using System.Web;
 using GeneXus.Data.NTier;
@@ -160,35 +160,9 @@ namespace GeneXus.Application
       /// <summary>What the request's handlers assigned, and its messages, as JSON.</summary>
       public string getJSONResponse( )
       {
-         StringBuilder sb = new StringBuilder("{\"values\":{");
-         string sep = "";
-         foreach ( KeyValuePair<string, string> v in values )
-         {
-            sb.Append(sep).Append(GxJson.Quote(v.Key)).Append(":").Append(GxJson.Quote(v.Value));
-            sep = ",";
-         }
-         sb.Append("},\"props\":{");
-         sep = "";
-         foreach ( KeyValuePair<string, Dictionary<string, string>> c in props )
-         {
-            sb.Append(sep).Append(GxJson.Quote(c.Key)).Append(":{");
-            string sep2 = "";
-            foreach ( KeyValuePair<string, string> p in c.Value )
-            {
-               sb.Append(sep2).Append(GxJson.Quote(p.Key)).Append(":").Append(GxJson.Quote(p.Value));
-               sep2 = ",";
-            }
-            sb.Append("}");
-            sep = ",";
-         }
-         sb.Append("},\"messages\":[");
-         sep = "";
-         foreach ( msglist.Item m in GX_msglist )
-         {
-            sb.Append(sep).Append("{\"text\":").Append(GxJson.Quote(m.Text)).Append(",\"att\":").Append(GxJson.Quote(m.Att)).Append(",\"type\":").Append(m.Type).Append("}");
-            sep = ",";
-         }
-         return sb.Append("]}").ToString();
+         return "{\"values\":" + GxJson.Object(values)
+            + ",\"props\":{" + string.Join(",", props.Select(c => GxJson.Quote(c.Key) + ":" + GxJson.Object(c.Value)))
+            + "},\"messages\":[" + string.Join(",", GX_msglist.Select(m => "{\"text\":" + GxJson.Quote(m.Text) + ",\"att\":" + GxJson.Quote(m.Att) + ",\"type\":" + m.Type + "}")) + "]}";
       }
 
       /// <summary>Sends the pending redirect to the page's script.</summary>

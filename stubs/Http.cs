@@ -3,6 +3,7 @@
 // the project's code calls; written from those calls.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -336,6 +337,12 @@ namespace GeneXus.Http
 
    public static class GxJson
    {
+      /// <summary>Names and texts as a JSON object.</summary>
+      public static string Object( IEnumerable<KeyValuePair<string, string>> pairs )
+      {
+         return "{" + string.Join(",", pairs.Select(p => Quote(p.Key) + ":" + Quote(p.Value))) + "}";
+      }
+
       public static string Quote( string s )
       {
          StringBuilder sb = new StringBuilder("\"");

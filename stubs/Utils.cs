@@ -113,6 +113,23 @@ namespace GeneXus.Utils
          addItem(text, "", type, att);
       }
    }
+
+   /// <summary>The base of a structured type, which belongs to the request's context.</summary>
+   public class GxUserType
+   {
+      protected IGxContext context;
+
+      public GxUserType( IGxContext context )
+      {
+         this.context = context;
+      }
+
+      /// <summary>The type's members as JSON; the types here have none yet.</summary>
+      public string ToJSonString( )
+      {
+         return "{}";
+      }
+   }
 }
 
 namespace GeneXus.Encryption
@@ -279,26 +296,6 @@ namespace GeneXus.WebControls
          string title;
          properties.TryGetValue("Title", out title);
          context.WriteHtmlText(sb.Append("><h2>").Append(HttpUtility.HtmlEncode(title)).Append("</h2>").ToString());
-      }
-   }
-}
-
-namespace GeneXus.Utils
-{
-   /// <summary>The base of a structured type, which belongs to the request's context.</summary>
-   public class GxUserType
-   {
-      protected Application.IGxContext context;
-
-      public GxUserType( Application.IGxContext context )
-      {
-         this.context = context;
-      }
-
-      /// <summary>The type's members as JSON; the types here have none yet.</summary>
-      public string ToJSonString( )
-      {
-         return "{}";
       }
    }
 }
