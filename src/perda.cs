@@ -412,6 +412,16 @@ namespace GeneXus.Programs
       protected void getEqualNoModal( )
       {
          GetKey0I17( ) ;
+         if ( RcdFound17 == 0 )
+         {
+            Gx_mode = "INS";
+            AssignAttri("", false, "Gx_mode", Gx_mode);
+         }
+         else
+         {
+            Gx_mode = "UPD";
+            AssignAttri("", false, "Gx_mode", Gx_mode);
+         }
          getByPrimaryKey( ) ;
       }
 

@@ -386,7 +386,7 @@ namespace GeneXus.Programs {
          {
             A123PerdaGuid = AV7PerdaGuid;
             AssignAttri("", false, "A123PerdaGuid", A123PerdaGuid.ToString());
-            getEqualNoModal( ) ;
+            getByPrimaryKey( ) ;
          }
          else if ( IsIns( ) )
          {
@@ -549,12 +549,13 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The typed key: the row's values where it exists, else the non-key fields cleared.
+      /// The typed key: the row's values for update where it exists, else the non-key fields
+      /// cleared for insert.
       /// </summary>
       public void Valid_Perdaguid( )
       {
          A123PerdaGuid = StringUtil.StrToGuid( cgiGet( edtPerdaGuid_Internalname));
-         getByPrimaryKey( ) ;
+         getEqualNoModal( ) ;
       }
 
       /// <summary>

@@ -41,6 +41,19 @@ namespace PerdaTests
       }
 
       [Fact]
+      public void ValidKeyLoadsAStoredRowForUpdateAndANewKeyForInsert( )
+      {
+         var site = new Site();
+         var fields = Site.Fields(site.Page(Ins));
+         fields["PERDAGUID"] = Site.Insert().ToString();
+         var stored = Event(site, fields, "VALID_PERDAGUID");
+         Assert.Contains("\"A126PerdaCliente\":\"Cliente A\"", stored);
+         Assert.Contains("\"Gx_mode\":\"UPD\"", stored);
+         fields["PERDAGUID"] = Guid.NewGuid().ToString();
+         Assert.Contains("\"Gx_mode\":\"INS\"", Event(site, fields, "VALID_PERDAGUID"));
+      }
+
+      [Fact]
       public void EnterThroughAjaxStoresAndAnswersTheRedirectOrTheMessage( )
       {
          var site = new Site();
