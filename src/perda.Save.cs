@@ -201,7 +201,7 @@ namespace GeneXus.Programs
 						BeforeInsert0I17( ) ;
 						if ( AnyError == 0 )
 						{
-							/* Using cursor T000I6 */
+							/* Using cursor T000I8 */
 							pr_default.execute(6, new Object[] {A137PerdaVolPerdido, A123PerdaGuid, A129PerdaTexto, A124PerdaUsuCod, n125PerdaUsuNom, A125PerdaUsuNom, n126PerdaCliente, A126PerdaCliente, n127PerdaData, A127PerdaData, A128PerdaRevenda, A100ProdutosCod, A101ProdutosAplicacao, A105ProdutosMedida, A103ProdutosGrupo, A104ProdutosDescricao, A130PerdaPreco, A131PerdaVolume, n132PerdaLojaConc, A132PerdaLojaConc, n133PerdaMarca, A133PerdaMarca, n134PerdaModeloConc, A134PerdaModeloConc, n135PerdaPrecoConc, A135PerdaPrecoConc, n136PerdaMotivoPerd, A136PerdaMotivoPerd});
 							pr_default.close(6);
 							// The cache entry for "Perda" is marked updated before the status is
@@ -266,7 +266,7 @@ namespace GeneXus.Programs
 						BeforeUpdate0I17( ) ;
 						if ( AnyError == 0 )
 						{
-							/* Using cursor T000I7 */
+							/* Using cursor T000I9 */
 							pr_default.execute(7, new Object[] {A137PerdaVolPerdido, A129PerdaTexto, A124PerdaUsuCod, n125PerdaUsuNom, A125PerdaUsuNom, n126PerdaCliente, A126PerdaCliente, n127PerdaData, A127PerdaData, A128PerdaRevenda, A100ProdutosCod, A101ProdutosAplicacao, A105ProdutosMedida, A103ProdutosGrupo, A104ProdutosDescricao, A130PerdaPreco, A131PerdaVolume, n132PerdaLojaConc, A132PerdaLojaConc, n133PerdaMarca, A133PerdaMarca, n134PerdaModeloConc, A134PerdaModeloConc, n135PerdaPrecoConc, A135PerdaPrecoConc, n136PerdaMotivoPerd, A136PerdaMotivoPerd, A123PerdaGuid});
 							pr_default.close(7);
 							dsDefault.SmartCacheProvider.SetUpdated("Perda");
@@ -328,7 +328,7 @@ namespace GeneXus.Programs
 					BeforeDelete0I17( ) ;
 					if ( AnyError == 0 )
 					{
-						/* Using cursor T000I8 */
+						/* Using cursor T000I10 */
 						pr_default.execute(8, new Object[] {A123PerdaGuid});
 						pr_default.close(8);
 						dsDefault.SmartCacheProvider.SetUpdated("Perda");
