@@ -190,7 +190,7 @@ namespace GeneXus.Programs {
       {
          sPrefix = "";
          wcpOGx_mode = "";
-         // The key received from the caller starts empty. Guid.Empty is the "no key passed" value.
+         // The last call's key starts empty. Guid.Empty is the "no key passed" value.
          wcpOAV7PerdaGuid = Guid.Empty;
          Z123PerdaGuid = Guid.Empty;
          Z129PerdaTexto = "";

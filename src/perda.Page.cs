@@ -1029,7 +1029,7 @@ namespace GeneXus.Programs {
       private string A104ProdutosDescricao ;
       private string A129PerdaTexto ;
       /// <summary>
-      /// This holds the key received from the caller, kept separate from A123PerdaGuid.
+      /// The key of the page's last call, as wcpOGx_mode holds its mode; nothing reads either.
       /// </summary>
       private Guid wcpOAV7PerdaGuid ;
       private Guid Z123PerdaGuid ;
